@@ -18,8 +18,9 @@ namespace BMS.ConsoleHost
 				Start();
 
 				ConsoleKeyInfo key = Console.ReadKey();
-				if (key.Key == System.ConsoleKey.Escape)
-					Stop();
+				while (key.Key != System.ConsoleKey.Escape)
+					key = Console.ReadKey();
+				Stop();
 			}
 			finally { }
 		}
