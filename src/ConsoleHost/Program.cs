@@ -11,18 +11,14 @@ namespace BMS.ConsoleHost
 
 		private static void Main(string[] args)
 		{
-			try
-			{
-				Trace.Listeners.Add(new TextWriterTraceListener(Console.Out));
-				_host = new Host.Host(new Host.Host.StartExceptionHandler(StartException));
-				Start();
+			Trace.Listeners.Add(new TextWriterTraceListener(Console.Out));
+			_host = new Host.Host(new Host.Host.StartExceptionHandler(StartException));
+			Start();
 
-				ConsoleKeyInfo key = Console.ReadKey();
-				while (key.Key != System.ConsoleKey.Escape)
-					key = Console.ReadKey();
-				Stop();
-			}
-			finally { }
+			ConsoleKeyInfo key = Console.ReadKey();
+			while (key.Key != System.ConsoleKey.Escape)
+				key = Console.ReadKey();
+			Stop();
 		}
 		private static void StartException(Exception ex)
 		{
