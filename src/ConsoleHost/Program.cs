@@ -12,11 +12,11 @@ namespace BMS.ConsoleHost
 		private static void Main(string[] args)
 		{
 			Trace.Listeners.Add(new TextWriterTraceListener(Console.Out));
-			_host = new Host.Host(new Host.Host.StartExceptionHandler(StartException));
+			_host = new Host.Host(StartException);
 			Start();
 
 			ConsoleKeyInfo key = Console.ReadKey();
-			while (key.Key != System.ConsoleKey.Escape)
+			while (key.Key != ConsoleKey.Escape)
 				key = Console.ReadKey();
 			Stop();
 		}
